@@ -4,6 +4,9 @@ using UnityEngine;
 [Serializable]
 public partial class FadeLight : MonoBehaviour
 {
+    public float delay, fadeTime;
+    private float fadeSpeed, intensity;
+
     public FadeLight()
     {
     }
