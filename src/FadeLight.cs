@@ -48,7 +48,7 @@ public partial class FadeLight : MonoBehaviour
             this.light.intensity = intensity;
         }
 
-        if (this.light.intensity <= 0)
+        if (this.light != null && this.light.intensity <= 0)
         {
             UnityEngine.Object.Destroy(this.transform.parent.gameObject, 5);
         }

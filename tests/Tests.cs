@@ -18,6 +18,7 @@ public class Tests
         Assert.Equal(5f, parent.destroyAt);
         var lone = new FadeLight();
         lone.Start();
+        lone.Update();
         Assert.Equal(0f, lone.destroyAt);
     }
 
