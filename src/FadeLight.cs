@@ -7,10 +7,6 @@ public partial class FadeLight : MonoBehaviour
     public float delay, fadeTime;
     private float fadeSpeed, intensity;
 
-    public FadeLight()
-    {
-    }
-
     public virtual void Start()
     {
         if (this.light == null)
